@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class ExitScript : MonoBehaviour {
+	public GameObject player, textmesh;
 
 	// Use this for initialization
 	void Start () {

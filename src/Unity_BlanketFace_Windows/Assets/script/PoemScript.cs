@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class PoemScript : MonoBehaviour {
+	public string poem;
+	GameObject paper, text;
 	void Start(){
 		Screen.showCursor = false;
 		paper = GameObject.Find("paper");

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class TriggerAppearDisappear : MonoBehaviour {
+	public GameObject[] toappear, tohide;
 
 	// Use this for initialization
 	void Start () {

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ExitScript : MonoBehaviour {
+public class ExitScript : MonoBehaviour {
 	public GameObject player, textmesh;
 
 	// Use this for initialization

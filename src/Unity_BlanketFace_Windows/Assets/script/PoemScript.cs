@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PoemScript : MonoBehaviour {
+public class PoemScript : MonoBehaviour {
 	public string poem;
 	GameObject paper, text;
 	void Start(){

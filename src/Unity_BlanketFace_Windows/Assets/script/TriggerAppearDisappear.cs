@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class TriggerAppearDisappear : MonoBehaviour {
+public class TriggerAppearDisappear : MonoBehaviour {
 	public GameObject[] toappear, tohide;
 
 	// Use this for initialization
